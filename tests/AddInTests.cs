@@ -198,7 +198,7 @@ namespace Tests
             Open(ThreeLines + oneLine + twoLines, 0, 0, 20);
             Click("button18");
             Assert.Equal(ThreeLines.Insert(40, "\v\t") + oneLine + twoLines.Insert(20, "\v\t"), document.Text);
-            Assert.Equal(new[] { 41, 83 }, Enumerable.Range(0, document.Formats.Count).Where(i => document.Formats[i].AlignmentTab != null));
+            Assert.Equal(new[] { 41, 82 }, Enumerable.Range(0, document.Formats.Count).Where(i => document.Formats[i].AlignmentTab != null));
         }
 
         [Fact]

@@ -1932,8 +1932,11 @@ namespace גירסת_נסיון
                     else
                     {
                         // The centring method reads the global Selection rather than taking a
-                        // range, so each paragraph has to be selected before the call.
+                        // range, so each paragraph has to be selected before the call, then
+                        // collapsed to its start: the centring's first move collapses a selection
+                        // to its end, which is already the next paragraph.
                         para.Range.Select();
+                        חפש_פסקא_נורמל();
                         מירכוז_שורה_אחרונה();
                     }
                 }
