@@ -106,6 +106,9 @@ namespace Microsoft.Office.Interop.Word
 
         internal CharacterFormat MarkOf(int p) => formats[ParagraphEnd(p) - 1];
 
+        /// <summary>The paragraphs that [start, end) touches; a collapsed range touches its own.</summary>
+        internal Paragraphs ParagraphsIn(int start, int end) => new Paragraphs(this, ParagraphIndex(start), ParagraphIndex(Math.Max(start, end - 1)));
+
         /// <summary>The laid-out lines: a line ends after a '\v', or wraps after its last space once
         /// LineWidth characters are filled (a word longer than a line is cut); spaces hang past the edge.</summary>
         public IEnumerable<Range> Lines
@@ -334,9 +337,7 @@ namespace Microsoft.Office.Interop.Word
             this.end = end;
         }
 
-        private IEnumerable<CharacterFormat> Marks =>
-            new Paragraphs(document, document.ParagraphIndex(start), document.ParagraphIndex(Math.Max(start, end - 1)))
-                .Select(p => document.MarkOf(p.Range.Start)).ToList();
+        private IEnumerable<CharacterFormat> Marks => document.ParagraphsIn(start, end).Select(p => document.MarkOf(p.Range.Start)).ToList();
 
         public WdParagraphAlignment Alignment
         {
@@ -384,7 +385,7 @@ namespace Microsoft.Office.Interop.Word
         public Range Range => new Range(Document, Start, End);
         public Font Font => new Font(Document, Start, End);
         public ParagraphFormat ParagraphFormat => new ParagraphFormat(Document, Start, End);
-        public Paragraphs Paragraphs => new Paragraphs(Document, Document.ParagraphIndex(Start), Document.ParagraphIndex(Math.Max(Start, End - 1)));
+        public Paragraphs Paragraphs => Document.ParagraphsIn(Start, End);
         public InlineShapes InlineShapes => Document.InlineShapes;
 
         /// <summary>wdExtend (1) or true extends; anything else, Type.Missing included, moves.</summary>

@@ -76,7 +76,10 @@ namespace WordHost
 
         private static void PrintRibbon(RibbonBase ribbon)
         {
-            Console.WriteLine("ribbon " + ribbon.Name + " (" + ribbon.RibbonType + "): " + ribbon.Tabs.Count + " tabs");
+            var controls = Controls(ribbon).ToList();
+            var images = controls.Count(c => (c as RibbonButton)?.Image != null || (c as RibbonMenu)?.Image != null);
+            Console.WriteLine("ribbon " + ribbon.Name + " (" + ribbon.RibbonType + "): " + ribbon.Tabs.Count + " tabs, "
+                + ribbon.Tabs.Sum(t => t.Groups.Count) + " groups, " + controls.Count + " controls, " + images + " images");
             foreach (var tab in ribbon.Tabs)
             {
                 Console.WriteLine("  tab " + tab.Name + " " + tab.Label);
