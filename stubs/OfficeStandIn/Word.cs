@@ -415,7 +415,7 @@ namespace Microsoft.Office.Interop.Word
         /// A word is a run of letters and digits, or one other character, with the spaces after it.</summary>
         public void MoveRight(object Unit, object Count, object Extend)
         {
-            bool extend = Extends(Extend);
+            bool extend = Extends(Extend), byWord = Selection.Unit(Unit) == WdUnits.wdWord;
             int n = Times(Count);
             string text = Document.Text;
             int last = text.Length - (extend ? 0 : 1);
@@ -423,10 +423,10 @@ namespace Microsoft.Office.Interop.Word
             for (; n > 0 && End < last; n--)
             {
                 int p = End;
-                if (Selection.Unit(Unit) == WdUnits.wdWord && char.IsLetterOrDigit(text[p]))
+                if (byWord && char.IsLetterOrDigit(text[p]))
                     while (p < last && char.IsLetterOrDigit(text[p])) p++;
                 else p++;
-                if (Selection.Unit(Unit) == WdUnits.wdWord)
+                if (byWord)
                     while (p < last && text[p] == ' ') p++;
                 End = p;
                 if (!extend) Start = End;
