@@ -61,16 +61,18 @@ namespace Tests
         }
 
         [Fact]
-        public void Loading_a_file_stores_it_under_id_0_replacing_the_one_before()
+        public void Loading_a_file_stores_it_under_id_0_replacing_the_one_before_and_cancel_keeps_it()
         {
             Dialogs.Answer(התקנת_התאמות.הכנס_למסד, NewFile("first"));
             Assert.Equal("first", Stored());
             Dialogs.Answer(התקנת_התאמות.הכנס_למסד, NewFile("second"));
             Assert.Equal("second", Stored());
+            Dialogs.Answer(התקנת_התאמות.הכנס_למסד);
+            Assert.Equal("second", Stored());
         }
 
         [Fact]
-        public void Install_backs_up_words_files_prefixing_a_second_backup_then_installs_the_new_files()
+        public void Install_backs_up_words_files_prefixing_a_second_backup_then_installs_the_stored_customisation_and_the_new_files()
         {
             Dialogs.Answer(התקנת_התאמות.הכנס_למסד, NewFile("customisation"));
             התקנת_התאמות.גיבוי();
@@ -79,7 +81,7 @@ namespace Tests
             התקנת_התאמות.גיבוי();
             התקנת_התאמות.התקנת_הקבצים_החדשים();
 
-            Assert.False(File.Exists(Path.Combine(Office, "Word.officeUI")));
+            Assert.Equal("customisation", File.ReadAllText(Path.Combine(Office, "Word.officeUI")));
             Assert.False(File.Exists(Path.Combine(Templates, "Sargels.dotm")));
             Assert.Equal("ui1", File.ReadAllText(Path.Combine(Backup, "Word.officeUI")));
             Assert.Equal("normal1", File.ReadAllText(Path.Combine(Backup, "Sargels.dotm")));

@@ -61,17 +61,17 @@ namespace כתר_תורה
         public static void  התקנת_הקבצים_החדשים()
         {
             Directory.CreateDirectory(תיקית_מסד);
-            קבצי_התאמה.FileStorage.Download(התאמות.ToString(), מיקום_תבנית_מאקרו, true);
+            קבצי_התאמה.FileStorage.Download(התאמות.ToString(), נתיב_התיקיה_ההיא + "\\" + שם_הקובץ_התאמות, true);
             File.Copy("KETER", נתיב_המסד, true);      
             File.Copy("KETER-log", לוג, true);
             File.Copy("Sargels.dotm", מיקום_תבנית_מאקרו, true);
         }
         public static void הכנס_למסד()
         {
+            OpenFileDialog t = new OpenFileDialog();
+            if (t.ShowDialog() != DialogResult.OK) return;
             // Removing id "0" first leaves only the picked file under that id after Upload.
             קבצי_התאמה.FileStorage.Delete(התאמות.ToString());
-            OpenFileDialog t = new OpenFileDialog();
-            t.ShowDialog();
             קבצי_התאמה.FileStorage.Upload(התאמות.ToString(),t.FileName);
 
 
