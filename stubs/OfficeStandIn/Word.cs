@@ -304,23 +304,19 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>The next size up in Word's preset list; past 72, ten points more.</summary>
-        public void Grow()
-        {
-            foreach (var f in Characters)
-            {
-                f.Size = Presets.Where(s => s > f.Size).DefaultIfEmpty(f.Size + 10).First();
-                f.SizeBi = Presets.Where(s => s > f.SizeBi).DefaultIfEmpty(f.SizeBi + 10).First();
-            }
-        }
+        private static float Up(float size) => Presets.Where(s => s > size).DefaultIfEmpty(size + 10).First();
 
         /// <summary>The next size down in Word's preset list; under 8, one point less down to 1.</summary>
+        private static float Down(float size) => Presets.Where(s => s < size).DefaultIfEmpty(Math.Max(1, size - 1)).Last();
+
+        public void Grow()
+        {
+            foreach (var f in Characters) { f.Size = Up(f.Size); f.SizeBi = Up(f.SizeBi); }
+        }
+
         public void Shrink()
         {
-            foreach (var f in Characters)
-            {
-                f.Size = Presets.Where(s => s < f.Size).DefaultIfEmpty(Math.Max(1, f.Size - 1)).Last();
-                f.SizeBi = Presets.Where(s => s < f.SizeBi).DefaultIfEmpty(Math.Max(1, f.SizeBi - 1)).Last();
-            }
+            foreach (var f in Characters) { f.Size = Down(f.Size); f.SizeBi = Down(f.SizeBi); }
         }
     }
 
