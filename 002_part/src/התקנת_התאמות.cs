@@ -19,8 +19,8 @@ namespace כתר_תורה
         /// התאמות serves as the LiteDB file-storage id, as the string "0".
         /// </summary>
         static int התאמות = 0, נורמל = 1;
-        static string נתיב_התיקיה_ההיא = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Microsoft\\Office";
-        static string נתיב_תיקית_גיבוי = נתיב_התיקיה_ההיא + "\\Gibui Hatamot And Normal";
+        static string נתיב_תיקית_אופיס = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Microsoft\\Office";
+        static string נתיב_תיקית_גיבוי = נתיב_תיקית_אופיס + "\\Gibui Hatamot And Normal";
         static string נתיב_תיקית_נורמל = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Microsoft\\templates";
 
         public static string תיקית_מסד = (Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\KETER");
@@ -38,13 +38,13 @@ namespace כתר_תורה
             int RndNum = Rnd.Next(1506, 858986655);
             // Order matters: once this move succeeds the source is gone, so the prefixed move
             // below runs only when a backup already existed.
-            if (File.Exists(נתיב_התיקיה_ההיא + "\\" + שם_הקובץ_התאמות) == true && File.Exists(נתיב_תיקית_גיבוי + "\\" + שם_הקובץ_התאמות) == false)
+            if (File.Exists(נתיב_תיקית_אופיס + "\\" + שם_הקובץ_התאמות) == true && File.Exists(נתיב_תיקית_גיבוי + "\\" + שם_הקובץ_התאמות) == false)
             {
-                File.Move(נתיב_התיקיה_ההיא + "\\" + שם_הקובץ_התאמות, נתיב_תיקית_גיבוי + "\\" + שם_הקובץ_התאמות);
+                File.Move(נתיב_תיקית_אופיס + "\\" + שם_הקובץ_התאמות, נתיב_תיקית_גיבוי + "\\" + שם_הקובץ_התאמות);
             }
-            if (File.Exists(נתיב_התיקיה_ההיא + "\\" + שם_הקובץ_התאמות) == true && File.Exists(נתיב_תיקית_גיבוי + "\\" + שם_הקובץ_התאמות) == true)
+            if (File.Exists(נתיב_תיקית_אופיס + "\\" + שם_הקובץ_התאמות) == true && File.Exists(נתיב_תיקית_גיבוי + "\\" + שם_הקובץ_התאמות) == true)
             {
-                File.Move(נתיב_התיקיה_ההיא + "\\" + שם_הקובץ_התאמות, נתיב_תיקית_גיבוי + "\\" + RndNum + שם_הקובץ_התאמות);
+                File.Move(נתיב_תיקית_אופיס + "\\" + שם_הקובץ_התאמות, נתיב_תיקית_גיבוי + "\\" + RndNum + שם_הקובץ_התאמות);
             }
             if (File.Exists(נתיב_תיקית_נורמל + "\\" + שם_תבנית_נורמל) == true && File.Exists(נתיב_תיקית_גיבוי + "\\" + שם_תבנית_נורמל) == false)
             {
@@ -61,18 +61,18 @@ namespace כתר_תורה
         public static void  התקנת_הקבצים_החדשים()
         {
             Directory.CreateDirectory(תיקית_מסד);
-            קבצי_התאמה.FileStorage.Download(התאמות.ToString(), נתיב_התיקיה_ההיא + "\\" + שם_הקובץ_התאמות, true);
+            קבצי_התאמה.FileStorage.Download(התאמות.ToString(), נתיב_תיקית_אופיס + "\\" + שם_הקובץ_התאמות, true);
             File.Copy("KETER", נתיב_המסד, true);      
             File.Copy("KETER-log", לוג, true);
             File.Copy("Sargels.dotm", מיקום_תבנית_מאקרו, true);
         }
         public static void הכנס_למסד()
         {
-            OpenFileDialog t = new OpenFileDialog();
-            if (t.ShowDialog() != DialogResult.OK) return;
+            OpenFileDialog dlg = new OpenFileDialog();
+            if (dlg.ShowDialog() != DialogResult.OK) return;
             // Removing id "0" first leaves only the picked file under that id after Upload.
             קבצי_התאמה.FileStorage.Delete(התאמות.ToString());
-            קבצי_התאמה.FileStorage.Upload(התאמות.ToString(),t.FileName);
+            קבצי_התאמה.FileStorage.Upload(התאמות.ToString(),dlg.FileName);
 
 
         }
