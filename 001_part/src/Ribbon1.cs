@@ -1776,7 +1776,6 @@ namespace גירסת_נסיון
         private void button12_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
         {
             Word.Document activeDoc = Globals.ThisAddIn.Application.ActiveDocument;
-            Word._Document oDoc = activeDoc;
             Word.Selection oSel = Globals.ThisAddIn.Application.Selection;
             object oUnits = Word.WdUnits.wdWord;
             object Count = 1;
@@ -1827,30 +1826,22 @@ namespace גירסת_נסיון
 	        // to a single insertion point before the paragraph-level moves.
 	        oSel.MoveRight(ref oUnits, ref Count, ref Extend);
 	        oUnits = Microsoft.Office.Interop.Word.WdUnits.wdParagraph;
-	        Count = System.Type.Missing;
-	        Word.Selection oSel2 = Globals.ThisAddIn.Application.Selection; 
 	        // EndOf by paragraph leaves the insertion point after the paragraph mark, which is
 	        // already the start of the next paragraph.
-	        oSel2.EndOf(oUnits, Count);
+	        oSel.EndOf(oUnits, Extend);
 	        oUnits = Microsoft.Office.Interop.Word.WdUnits.wdCharacter;
-	        Count = 1;
-	        Extend = System.Type.Missing;
-	        Word.Selection oSel3 = Globals.ThisAddIn.Application.Selection; 
 	        // Stepping back one character puts the point before the paragraph mark. Without this,
 	        // the HomeKey below would find a line in the following paragraph.
-	        oSel3.MoveLeft(oUnits, Count, Extend);
-	        Word.Selection oSel4 = Globals.ThisAddIn.Application.Selection;       
+	        oSel.MoveLeft(oUnits, Count, Extend);
 	        oUnits = Microsoft.Office.Interop.Word.WdUnits.wdLine;
-	        Count = System.Type.Missing;      
 	        // HomeKey by line goes to the start of the line the point is on, which is now the
 	        // paragraph's last laid-out line.
-	        oSel4.HomeKey(oUnits, Count);
-	        Word.Selection oSel5 = Globals.ThisAddIn.Application.Selection;
+	        oSel.HomeKey(oUnits, Extend);
 	
-	        object oCharacter = Microsoft.Office.Interop.Word.WdBreakType.wdLineBreak;
+	        object oLineBreak = Microsoft.Office.Interop.Word.WdBreakType.wdLineBreak;
 	        // The break must go in before the tab. The tab is then placed after the break, at the
 	        // start of the last line.
-	        oSel5.InsertBreak(oCharacter);
+	        oSel.InsertBreak(oLineBreak);
 	        // The tab is centred relative to the margin, not the indent. It is inserted at the
 	        // collapsed selection, right after the break.
 	        Globals.ThisAddIn.Application.Selection.Range.InsertAlignmentTab((int)Word.WdAlignmentTabAlignment.wdCenter, (int)Word.WdAlignmentTabRelative.wdMargin);
@@ -1862,8 +1853,6 @@ namespace גירסת_נסיון
         /// </summary>
         private void חפש_פסקא_נורמל()
         {
-            Word.Document activeDoc = Globals.ThisAddIn.Application.ActiveDocument;
-            Word._Document oDoc = activeDoc;
             Word.Selection oSel = Globals.ThisAddIn.Application.Selection;
             object oUnits = Word.WdUnits.wdParagraph;
             object Extend = System.Type.Missing;
@@ -1912,8 +1901,7 @@ namespace גירסת_נסיון
         /// </summary>
         private void מרכז_כל_הפיסקאות_במסמך()
         {
-            Word.Document activeDoc = Globals.ThisAddIn.Application.ActiveDocument;
-            Word._Document oDoc = activeDoc;
+            Word._Document oDoc = Globals.ThisAddIn.Application.ActiveDocument;
             {
                 Word.Paragraphs paras = oDoc.Paragraphs;
                 // The inserted break is a manual line break, not a paragraph mark, so the
