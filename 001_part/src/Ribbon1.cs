@@ -1761,9 +1761,8 @@ namespace גירסת_נסיון
             // typed text.
             Word.Selection oSel = Globals.ThisAddIn.Application.Selection;
             object oUnits = Word.WdUnits.wdStory;
-            // A value of 1 is the extend mode for HomeKey, so the selection grows instead of
-            // jumping.
-            object Extend = 1;
+            // In extend mode HomeKey grows the selection instead of jumping.
+            object Extend = Word.WdMovementType.wdExtend;
             oSel.HomeKey(ref oUnits, ref Extend);
         }
 

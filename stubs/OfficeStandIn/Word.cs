@@ -25,6 +25,8 @@ namespace Microsoft.Office.Interop.Word
 
     public enum WdDocumentKind { wdDocumentNotSpecified = 0 }
 
+    public enum WdMovementType { wdExtend = 1 }
+
     public enum WdParagraphAlignment
     {
         wdAlignParagraphLeft = 0,
