@@ -1850,7 +1850,7 @@ namespace גירסת_נסיון
         /// StartOf by paragraph with Extend missing collapses the selection to the start of the
         /// current paragraph.
         /// </summary>
-        private void חפש_פסקא_נורמל()
+        private void עבור_לתחילת_הפסקא()
         {
             Word.Selection oSel = Globals.ThisAddIn.Application.Selection;
             object oUnits = Word.WdUnits.wdParagraph;
@@ -1923,7 +1923,7 @@ namespace גירסת_נסיון
                         // collapsed to its start: the centring's first move collapses a selection
                         // to its end, which is already the next paragraph.
                         para.Range.Select();
-                        חפש_פסקא_נורמל();
+                        עבור_לתחילת_הפסקא();
                         מירכוז_שורה_אחרונה();
                     }
                 }
